@@ -10,12 +10,12 @@ namespace VietParking.SQL
         public static List<Plate> Plates;
 
         /// <summary>
-        /// Only the space character is removed, e.g. "51A 123" becomes "51A123".
+        /// All whitespace is removed, e.g. "51A 123" or "51A\n123" becomes "51A123".
         /// </summary>
         public static string FormatPlate(string plate)
         {
             // Remove whitespace
-            plate = plate.Replace(" ", "");
+            plate = new string(plate.Where(c => !char.IsWhiteSpace(c)).ToArray());
             return plate;
         }
         public static bool LoadPlateList()
@@ -25,11 +25,9 @@ namespace VietParking.SQL
             System.Data.DataSet myDS = TGMTsqlite.GetInstance().LoadData(sqlStatement);
             if (myDS == null) return false;
             System.Data.DataTable myDT = myDS.Tables[0];
-            // An empty table returns false and leaves Plates as it was, possibly null.
-            if (myDT.Rows.Count == 0) return false;
 
-            // If a row fails to parse, Plates keeps only the rows read before it.
-            Plates = new List<Plate>();
+            // Plates is replaced only when every row is read: a table with no live rows empties it.
+            List<Plate> plates = new List<Plate>();
             int i = 1;
             foreach (System.Data.DataRow myRow in myDT.Rows)
             {
@@ -46,9 +44,10 @@ namespace VietParking.SQL
                 };
                 // STT is the 1-based position in query order, e.g. the third row gets "3".
                 plate.STT = i.ToString();
-                Plates.Add(plate);
+                plates.Add(plate);
                 i++;
             }
+            Plates = plates;
             return Plates.Count > 0;
         }
         public static Plate FindPlate(string alphanumeric)
@@ -70,7 +69,7 @@ namespace VietParking.SQL
         }
         public static bool IsInternalPlate(string text)
         {
-            if (Plates == null) return false;
+            if (Plates == null || text == "") return false;
             foreach (var plate in Plates)
             {
                 if (plate.Text == text && plate.PlateType == "Nội bộ")
@@ -79,7 +78,7 @@ namespace VietParking.SQL
                 }
             }
             // Reached only when no Text matches exactly: any internal plate whose Text contains
-            // the argument counts, so an empty string matches every internal plate.
+            // the argument counts.
             foreach (var plate in Plates)
             {
                 if (plate.Text.Contains(text) && plate.PlateType == "Nội bộ")

@@ -35,7 +35,11 @@ public partial class FormLogin : Form
         if (e.KeyCode == Keys.Escape)
             Close();
         else if (e.KeyCode == Keys.Enter)
+        {
+            // Handled here, so the focused box's own KeyDown does not log in a second time
+            e.Handled = true;
             Login();
+        }
     }
 
     private void txt_password_KeyDown(object sender, KeyEventArgs e)
