@@ -34,12 +34,15 @@ int PullLastError(void)
     return last_error;
 }
 
+static int is_open(intptr_t h)
+{
+    return h != 0 && h == open_handle;
+}
+
 int GetRTLog(intptr_t h, char *buffer, int buffersize)
 {
-    if (h == 0 || h != open_handle) {
-        last_error = -2;
-        return -2;
-    }
+    if (!is_open(h))
+        return last_error = -2;
     memset(buffer, 0, buffersize);
     const char *path = getenv("PLCOMMPRO_RTLOG");
     FILE *file = path ? fopen(path, "r") : NULL;
@@ -61,10 +64,8 @@ int GetRTLog(intptr_t h, char *buffer, int buffersize)
 
 int ControlDevice(intptr_t h, int operationid, int param1, int param2, int param3, int param4, const char *options)
 {
-    if (h == 0 || h != open_handle) {
-        last_error = -2;
-        return -2;
-    }
+    if (!is_open(h))
+        return last_error = -2;
     const char *path = getenv("PLCOMMPRO_CONTROLLOG");
     FILE *file = path ? fopen(path, "a") : NULL;
     if (file != NULL) {
