@@ -163,6 +163,12 @@ internal class PullWrapper
                     return;
                 }
             }
+            else
+            {
+                Disconnect();
+                if (this.onBoardDisconnectedHandler != null)
+                    this.onBoardDisconnectedHandler(this, new BoardEventArgs("board disconnected", 0));
+            }
         }
         else
         {

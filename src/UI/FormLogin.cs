@@ -96,7 +96,7 @@ public partial class FormLogin : Form
         }
         catch (Exception ex)
         {
-            Console.WriteLine(ex.Message);
+            MsgBox.Show(ex.Message, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 
@@ -108,7 +108,7 @@ public partial class FormLogin : Form
 
     private void btn_forgetPassword_Click(object sender, EventArgs e)
     {
-        var frm = new PopupForgotPassword();
+        using var frm = new PopupForgotPassword();
         frm.ShowDialog();
     }
 }

@@ -3,7 +3,8 @@
  * It exports the five functions that src/Device/PullWrapper.cs imports:
  *   Connect        a handle when the parameters name an ipaddress, 0 otherwise (PullLastError: -1);
  *   GetRTLog       the next line "time,sno,devID,inType,cardNumber,status,PIN" of the file named by
- *                  PLCOMMPRO_RTLOG, and the number of records given (0, with an empty buffer, when none is left);
+ *                  PLCOMMPRO_RTLOG, and the number of records given (0, with an empty buffer, when none is left
+ *                  or no file is named; below 0 when the named file is missing, as from a board gone offline);
  *   ControlDevice  appends "operationid,param1,param2,param3,param4,options" to the file named by
  *                  PLCOMMPRO_CONTROLLOG; below 0 for a handle that is not open (PullLastError: -2);
  *   Disconnect     closes the handle.
@@ -45,9 +46,11 @@ int GetRTLog(intptr_t h, char *buffer, int buffersize)
         return last_error = -2;
     memset(buffer, 0, buffersize);
     const char *path = getenv("PLCOMMPRO_RTLOG");
-    FILE *file = path ? fopen(path, "r") : NULL;
-    if (file == NULL)
+    if (path == NULL)
         return 0;
+    FILE *file = fopen(path, "r");
+    if (file == NULL)
+        return last_error = -1;
     if (strcmp(path, rtlog_path) != 0) {
         snprintf(rtlog_path, sizeof rtlog_path, "%s", path);
         rtlog_offset = 0;

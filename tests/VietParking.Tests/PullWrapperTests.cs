@@ -10,7 +10,7 @@ namespace VietParking.Tests;
 public class PullWrapperTests
 {
     [Fact]
-    public void Board_RaisesQueuedRecords_DrivesRelays_Disconnects()
+    public void Board_RaisesQueuedRecords_DrivesRelays_ReportsGoingOffline_Disconnects()
     {
         string records = Path.GetTempFileName(), controls = Path.GetTempFileName();
         // time,sno,devID,inType,cardNumber,status,PIN: the exit button, then door input 2 with status 1
@@ -33,6 +33,14 @@ public class PullWrapperTests
         board.OpenRelay(1, PullWrapper.Barrier1Second);
         board.CloseRelay(1);
         Assert.Equal(new[] { $"1,1,1,{PullWrapper.Barrier1Second},0,", "1,1,1,0,0," }, File.ReadAllLines(controls));
+
+        // The board goes offline: the poll fails, the handler is told and the board can be connected again
+        var disconnected = new BlockingCollection<BoardEventArgs>();
+        board.onBoardDisconnectedHandler = (sender, e) => disconnected.Add(e);
+        File.Delete(records);
+        Assert.True(disconnected.TryTake(out _, 5000));
+        Assert.False(board.Connected);
+        Assert.True(board.ConnectToBoard("127.0.0.1"));
 
         board.Disconnect();
         Assert.False(board.Connected);
