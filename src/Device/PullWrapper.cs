@@ -79,11 +79,10 @@ internal class PullWrapper
 
     public bool ConnectToBoard(string ip, int port = 4370, int timeout = 2000)
     {
-        string Parameters;
-        Parameters = string.Format("protocol=TCP,ipaddress={0},port={1},timeout={2},passwd=", ip, port, timeout);
+        string parameters = string.Format("protocol=TCP,ipaddress={0},port={1},timeout={2},passwd=", ip, port, timeout);
         if (IntPtr.Zero == h)
         {
-            h = Connect(Parameters);
+            h = Connect(parameters);
             if (h != IntPtr.Zero)
             {
                 this.timerListen.Enabled = true;
@@ -107,13 +106,12 @@ internal class PullWrapper
         }
 
         int bufferLen = 256;
-        string[]? datas = null;
-        byte[] buf = new byte[256];
+        byte[] buf = new byte[bufferLen];
         if (IntPtr.Zero != this.h)
         {
             if (GetRTLog(this.h, ref buf[0], bufferLen) >= 0)
             {
-                datas = System.Text.Encoding.Default.GetString(buf).Split(',');
+                string[] datas = Encoding.Default.GetString(buf).Split(',');
 
                 if (datas.Length == 1) return;
                 string datetime = datas[0];
@@ -204,7 +202,7 @@ internal class PullWrapper
         else
         {
             this.m_connected = false;
-            int error = PullLastError();
+            PullLastError();
             return false;
         }
 
