@@ -40,7 +40,7 @@ namespace VietParking.SQL
                     DriverName = myRow["DriverName"].ToString(),
                     TimeUpdate = DateTime.Parse(myRow["TimeUpdate"].ToString()),
                     PlateType = myRow["PlateType"].ToString(),
-                    IsDeleted = myRow["isDeleted"].ToString() == "1" ? true : false
+                    IsDeleted = myRow["isDeleted"].ToString() == "1"
                 };
                 // STT is the 1-based position in query order, e.g. the third row gets "3".
                 plate.STT = i.ToString();
